@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Xml;
+using System.Xml.Schema;
+
+
+namespace ESigningAPI.Utility {
+    /// <summary>
+    /// Keeps state between calls, so one instance must not validate several documents at the same
+    /// time.
+    /// </summary>
+    public class XMLValidator
+    {
+
+
+        // Indicator and error string.
+        bool isValidXml = true;
+        /// <summary>
+        /// Keeps the last message seen; when several errors and warnings arise, only the final one
+        /// is stored.
+        /// </summary>
+        string validationError = "";
+
+        // Properties for holding validation info.
+        public string ValidationError
+        {
+            get
+            {
+                return validationError;
+            }
+            set
+            {
+                validationError = value;
+            }
+        }
+
+        public bool IsValidXml
+        {
+            get
+            {
+                return isValidXml;
+            }
+        }
+
+        // Event handler for validation errors.
+        private void ValidationCallBack(Object sender, System.Xml.Schema.ValidationEventArgs args)
+        {
+            // Warnings are reported as well, so a warning alone marks the document invalid.
+            isValidXml = false;
+            ValidationError = args.Message;
+        }
+
+        // Validate the XML Document
+        public bool ValidXmlDoc(string xml, System.IO.Stream xsdStream)
+        {
+            try
+            {
+                if (xml == null || xml.Length < 1)
+                {
+                    return false;
+                }
+                StringReader sr = new System.IO.StringReader(xml);
+                return ValidXmlDoc(sr, xsdStream);
+            }
+            catch (Exception e)
+            {
+                ValidationError = e.Message;
+                return false;
+            }
+
+        }
+        /// <summary>
+        /// Validates the XML.
+        /// </summary>
+        /// <param name="xml">Reader over the xml text</param>
+        /// <param name="xsdStream">Stream of the xsd file</param>
+        /// <returns>bool</returns>
+
+        public bool ValidXmlDoc(StringReader xml, System.IO.Stream xsdStream)
+        {
+            if (xml == null || xsdStream == null)
+            {
+                return false;
+            }
+
+            // Set the initial value for the indicator
+            isValidXml = true;
+            try
+            {
+
+
+                XmlSchemaSet schemaSet = new XmlSchemaSet();
+                // The xsd stream is read from its current position, so a second call with the same
+                // stream needs it rewound first.
+                XmlSchema schema = XmlSchema.Read(new XmlTextReader(xsdStream), null);
+
+                XmlTextReader xmlReader = new XmlTextReader(xml);
+                xmlReader.XmlResolver = null;
+                XmlReaderSettings m_xsettings = new XmlReaderSettings();
+                m_xsettings.ValidationType = ValidationType.Schema;
+                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessInlineSchema;
+                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessIdentityConstraints;
+                // Schema locations named inside the document can be loaded in addition to the
+                // schema given here.
+                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessSchemaLocation;
+                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
+
+                m_xsettings.Schemas.Add(schema);
+                m_xsettings.ValidationEventHandler += new ValidationEventHandler(ValidationCallBack);
+
+                System.Xml.XmlReader m_xReader = System.Xml.XmlReader.Create(xmlReader, m_xsettings);
+                while (m_xReader.Read()) ;
+                m_xReader.Close();
+
+                return isValidXml;
+            }
+            catch (Exception e)
+            {
+                ValidationError = e.Message;
+                isValidXml = false;
+                return false;
+            }
+        }
+    }
+}
