@@ -1,4 +1,4 @@
-namespace TrustSignESigningAPI
+namespace ESigningAPI
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]

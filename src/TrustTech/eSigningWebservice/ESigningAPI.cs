@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TrustTech.eSigningWebservice {
+namespace ESigningAPI {
     using System.Xml.Serialization;
 
     

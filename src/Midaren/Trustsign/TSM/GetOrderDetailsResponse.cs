@@ -1,4 +1,4 @@
-namespace Midaren.Trustsign.TSM {
+namespace ESigningAPI {
     using System;
     using System.Xml.Serialization;
     

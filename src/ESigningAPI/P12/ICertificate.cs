@@ -1,0 +1,7 @@
+namespace ESigningAPI.P12
+{
+    public interface ICertificate
+    {
+        void loadCertificate(byte[] rawData, string pwd);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ESigningAPI.P12
+{
+    public interface ICertificateChain
+    {
+        Boolean BuildCertificateTrustChain();
+    }
+}
