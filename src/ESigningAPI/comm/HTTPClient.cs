@@ -40,6 +40,7 @@ namespace ESigningAPI.comm
             // Create a callback to verify the server certificate
             ServicePointManager.ServerCertificateValidationCallback =
                                                                     (sender, certificate, chain, sslPolicyErrors) => {
+                                                                        chain = new X509Chain();
                                                                         // set cert policy so it doesn't try OCSP or CRL lookups (usually not needed)
                                                                         var policy = new X509ChainPolicy
                                                                         {

@@ -38,7 +38,7 @@ namespace ESigningAPI.comm
 
         public string getContent()
         {
-            return Encoding.ASCII.GetString(getContentBytes());
+            return Encoding.UTF8.GetString(getContentBytes());
         }
 
         public List<NameObjectPair> getHeaders()

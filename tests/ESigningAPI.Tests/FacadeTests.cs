@@ -1,0 +1,115 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using ESigningAPI.exception;
+using ESigningAPI.impl;
+using Xunit;
+
+namespace ESigningAPI.Tests
+{
+    // Sends through the facade to the service stand-in of stubs/SigningService, started once on a free port.
+    public class FacadeTests
+    {
+        private static readonly int port = StartService();
+        private static int merchants;
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int free = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return free;
+        }
+
+        private static bool Free(int port)
+        {
+            try
+            {
+                TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+                listener.Start();
+                listener.Stop();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        private static int StartService()
+        {
+            int free = FreePort();
+            new Thread(() => SigningService.Program.Main(new[] { free.ToString() })) { IsBackground = true }.Start();
+            for (int i = 0; i < 100 && Free(free); i++)
+            {
+                Thread.Sleep(100);
+            }
+            return free;
+        }
+
+        public static ESigningFacade Facade(int toPort, Action<MerchantContext> configure = null)
+        {
+            string name = "facade-" + Interlocked.Increment(ref merchants);
+            MerchantContext ctx = Fixtures.Context(name);
+            configure?.Invoke(ctx);
+            ESigningFactory factory = new ESigningFactory();
+            factory.registerMerchantContext(ctx);
+            ctx.getDhcConfig().setUrl("https://localhost:" + toPort + "/tsos/XmlGw");
+            return factory.getESigningFacade(name);
+        }
+
+        public static T Send<T>(ESigningFacade facade, object item)
+        {
+            TrustSignMessage answer = facade.send(Fixtures.Message(item));
+            Assert.Equal("M-1", answer.MessageID);
+            return Assert.IsType<T>(answer.Item);
+        }
+
+        [Fact]
+        public void InsertOrderAnswersActiveWithTheOrdersId()
+        {
+            InsertOrderResponse inserted = Send<InsertOrderResponse>(Facade(port), Fixtures.InsertOrder("insert-1"));
+
+            Assert.Equal("insert-1", inserted.OrderID);
+            Assert.Equal(GetOrderStatusResponseOrderStatus.Active, inserted.OrderStatus);
+        }
+
+        [Fact]
+        public void ACancelledOrderReportsCancelled()
+        {
+            ESigningFacade facade = Facade(port);
+            Send<InsertOrderResponse>(facade, Fixtures.InsertOrder("cancel-1"));
+            Send<CancelOrderResponse>(facade, new CancelOrder { OrderID = "cancel-1" });
+
+            Assert.Equal(GetOrderStatusResponseOrderStatus.Cancelled, Send<GetOrderStatusResponse>(facade, new GetOrderStatus { OrderID = "cancel-1" }).OrderStatus);
+        }
+
+        [Fact]
+        public void AnUnknownOrderAnswersAnError()
+        {
+            ErrorResponse error = Send<ErrorResponse>(Facade(port), new GetOrderStatus { OrderID = "no-such-order" });
+
+            Assert.Equal("UnknownOrder", error.ErrorCode);
+        }
+
+        [Fact]
+        public void ADescriptionBeyondAsciiComesBackUnchanged()
+        {
+            ESigningFacade facade = Facade(port);
+            InsertOrder order = Fixtures.InsertOrder("utf8-1");
+            order.OrderDescription = "Kjøpekontrakt";
+            Send<InsertOrderResponse>(facade, order);
+
+            Assert.Equal("Kjøpekontrakt", Send<GetOrderStatusResponse>(facade, new GetOrderStatus { OrderID = "utf8-1" }).OrderDescription);
+        }
+
+        [Fact]
+        public void SendingWhileNothingListensFails()
+        {
+            ESignException ex = Assert.Throws<ESignException>(() => Facade(FreePort()).send(Fixtures.Message(new GetOrderStatus { OrderID = "x" })));
+            Assert.Contains("communicat", ex.Message);
+        }
+    }
+}
