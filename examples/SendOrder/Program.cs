@@ -1,6 +1,7 @@
 // Registers merchant "demo" with the stores of stubs/certs.sh, points it at the service address given
 // as the first argument, and sends an order through its life: InsertOrder, GetSigningProcesses,
-// CancelOrder, GetOrderStatus, and GetOrderStatus of an order that does not exist.
+// CancelOrder, GetOrderStatus, and GetOrderStatus of an order that does not exist. Requests and answers
+// are validated against the schema in src/.
 // Run from the checkout's root: mono examples/SendOrder/bin/Debug/net48/SendOrder.exe https://localhost:8443/tsos/XmlGw
 using System;
 using System.IO;
@@ -22,6 +23,8 @@ namespace SendOrder
             ctx.setTruststoreStream(File.OpenRead("stubs/certs/truststore.p12"));
             ctx.setTrustKeystorePwd("changeit");
             ctx.setEnv(ESignEnvironment.TEST);
+            ctx.setXsdValidation(true);
+            ctx.setXsdFileStream(File.OpenRead("src/" + ESignNamespace.ESIGN_MOST_RECENT.getXsd()));
 
             ESigningFactory factory = new ESigningFactory();
             factory.registerMerchantContext(ctx);

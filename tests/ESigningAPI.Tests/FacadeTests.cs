@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -103,6 +104,30 @@ namespace ESigningAPI.Tests
             Send<InsertOrderResponse>(facade, order);
 
             Assert.Equal("Kjøpekontrakt", Send<GetOrderStatusResponse>(facade, new GetOrderStatus { OrderID = "utf8-1" }).OrderDescription);
+        }
+
+        private static void ValidateWithSchema(MerchantContext ctx)
+        {
+            ctx.setXsdValidation(true);
+            ctx.setXsdFileStream(File.OpenRead(Fixtures.Repo(Path.Combine("src", "TrustSignMessage-20210407.xsd"))));
+        }
+
+        [Fact]
+        public void WithSchemaValidationARequestAndItsAnswerPass()
+        {
+            InsertOrderResponse inserted = Send<InsertOrderResponse>(Facade(port, ValidateWithSchema), Fixtures.InsertOrder("valid-1"));
+
+            Assert.Equal("valid-1", inserted.OrderID);
+        }
+
+        [Fact]
+        public void WithSchemaValidationAMessageWithoutMessageIDIsNotSent()
+        {
+            TrustSignMessage request = Fixtures.Message(new GetOrderStatus { OrderID = "x" });
+            request.MessageID = null;
+
+            ESignException ex = Assert.Throws<ESignException>(() => Facade(FreePort(), ValidateWithSchema).send(request));
+            Assert.Contains("Failed to verify Request xml representation", ex.Message);
         }
 
         [Fact]

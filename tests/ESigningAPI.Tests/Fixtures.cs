@@ -11,14 +11,19 @@ namespace ESigningAPI.Tests
     {
         public const string Password = "changeit";
 
-        public static string Cert(string name)
+        public static string Repo(string path)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs", "certs")))
             {
                 dir = Path.GetDirectoryName(dir);
             }
-            return Path.Combine(dir, "stubs", "certs", name);
+            return Path.Combine(dir, path);
+        }
+
+        public static string Cert(string name)
+        {
+            return Repo(Path.Combine("stubs", "certs", name));
         }
 
         public static MerchantContext Context(string merchantName)

@@ -21,6 +21,7 @@ namespace ESigningAPI.Tests
         [InlineData("MerchantName", "MerchantName cannot be null or empty")]
         [InlineData("KeystorePwd", "Failed to load Keystore stream")]
         [InlineData("Truststore", "No trusted certificate found")]
+        [InlineData("XsdFileStream", "XSD input stream is empty")]
         public void ABrokenContextIsRefusedNamingTheCause(string broken, string cause)
         {
             MerchantContext ctx = Fixtures.Context("broken-" + broken);
@@ -30,6 +31,7 @@ namespace ESigningAPI.Tests
                 case "MerchantName": ctx.setMerchantName(""); break;
                 case "KeystorePwd": ctx.setKeystorePwd("wrong"); break;
                 case "Truststore": ctx.setTruststoreStream(File.OpenRead(Fixtures.Cert("untrusted-truststore.p12"))); break;
+                case "XsdFileStream": ctx.setXsdValidation(true); break;
             }
 
             ESignException ex = Assert.Throws<ESignException>(() => new ESigningFactory().registerMerchantContext(ctx));

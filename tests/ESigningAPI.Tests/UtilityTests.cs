@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ESigningAPI.statics;
 using ESigningAPI.Utility;
 using Xunit;
 
@@ -26,6 +27,15 @@ namespace ESigningAPI.Tests
 
             Assert.Equal("<c xmlns=\"urn:x\">1</c>", ObjectConversion.GetXMLPart(xml, "c"));
             Assert.Equal("", ObjectConversion.GetXMLPart(xml, "a"));
+        }
+
+        [Fact]
+        public void TheMessagesNamespaceIsPairedWithItsSchema()
+        {
+            string ns = "http://www.bbs.no/tt/trustsign/2021/04/tsm#";
+
+            Assert.Equal("TrustSignMessage-20210407.xsd", ESignNamespace.getXsdByNamespace(ns));
+            Assert.Equal(ns, ESignNamespace.getByXsd("TrustSignMessage-20210407.xsd").getNamespace());
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace ESigningAPI.statics
             /// The namespace and the schema file name are separate strings and are not derived from
             /// each other.
             /// </summary>
-            public static readonly ESignNamespace ESIGN_MOST_RECENT = new ESignNamespace("http://www.bbs.no/tt/trustsign/2020/10/tsm#", "TrustSignMessage-20210407.xsd", true);
+            public static readonly ESignNamespace ESIGN_MOST_RECENT = new ESignNamespace("http://www.bbs.no/tt/trustsign/2021/04/tsm#", "TrustSignMessage-20210407.xsd", true);
             public static readonly ESignNamespace RMS_NS_20083101 = new ESignNamespace("http://www.bbs.no/tt/rms/2008/01/rms#", "rms-2008-31-01.xsd", true);
 
             public readonly String namespaces;
