@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using ESigningAPI.exception;
 using ESigningAPI.impl;
 using Xunit;
@@ -135,6 +136,36 @@ namespace ESigningAPI.Tests
         {
             ESignException ex = Assert.Throws<ESignException>(() => Facade(FreePort()).send(Fixtures.Message(new GetOrderStatus { OrderID = "x" })));
             Assert.Contains("communicat", ex.Message);
+        }
+    
+        [Fact]
+        public void AProxyWithoutCredentialsIsUsed()
+        {
+            TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            Task<string> firstLine = Task.Run(() =>
+            {
+                using (TcpClient client = proxy.AcceptTcpClient())
+                using (StreamReader reader = new StreamReader(client.GetStream()))
+                {
+                    string line = reader.ReadLine();
+                    byte[] refused = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 502 Bad Gateway\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                    client.GetStream().Write(refused, 0, refused.Length);
+                    return line;
+                }
+            });
+            // Loopback addresses never go through a proxy, so the service is named by a host that no resolver knows.
+            ESigningFactory factory = new ESigningFactory();
+            MerchantContext ctx = Fixtures.Context("proxied");
+            ctx.setHttpProxyHost("localhost");
+            ctx.setHttpProxyPort(((IPEndPoint)proxy.LocalEndpoint).Port.ToString());
+            factory.registerMerchantContext(ctx);
+            ctx.getDhcConfig().setUrl("https://esigning.invalid/tsos/XmlGw");
+
+            Assert.Throws<ESignException>(() => factory.getESigningFacade("proxied").send(Fixtures.Message(new GetOrderStatus { OrderID = "x" })));
+            Assert.True(firstLine.Wait(5000));
+            proxy.Stop();
+            Assert.StartsWith("CONNECT esigning.invalid:443 ", firstLine.Result);
         }
     }
 }

@@ -22,6 +22,7 @@ namespace ESigningAPI.Tests
         [InlineData("KeystorePwd", "Failed to load Keystore stream")]
         [InlineData("Truststore", "No trusted certificate found")]
         [InlineData("XsdFileStream", "XSD input stream is empty")]
+        [InlineData("HttpProxyPort", "HttpProxyPort cannot be null or empty")]
         public void ABrokenContextIsRefusedNamingTheCause(string broken, string cause)
         {
             MerchantContext ctx = Fixtures.Context("broken-" + broken);
@@ -32,6 +33,7 @@ namespace ESigningAPI.Tests
                 case "KeystorePwd": ctx.setKeystorePwd("wrong"); break;
                 case "Truststore": ctx.setTruststoreStream(File.OpenRead(Fixtures.Cert("untrusted-truststore.p12"))); break;
                 case "XsdFileStream": ctx.setXsdValidation(true); break;
+                case "HttpProxyPort": ctx.setHttpProxyHost("localhost"); break;
             }
 
             ESignException ex = Assert.Throws<ESignException>(() => new ESigningFactory().registerMerchantContext(ctx));

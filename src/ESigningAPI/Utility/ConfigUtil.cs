@@ -355,7 +355,7 @@ namespace ESigningAPI.Utility {
         {
             if (string.IsNullOrEmpty(config))
             {
-                return true;
+                return false;
             }
 
             try

@@ -89,6 +89,9 @@ namespace ESigningAPI.comm
                 config.setProxyHost(config.getProxyHost());
                 config.setProxyPort(config.getProxyPort());
 
+                webrequesthandler.Proxy = new WebProxy(proxy, false);
+                webrequesthandler.UseProxy = true;
+
                 if (config.getProxyCredentials() != null)
                 {
                     WebProxy webproxy = new WebProxy(proxy, false)
