@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Test certificates, a stand-in for the ones the e-signing service issues to a merchant.
 # Writes into stubs/certs/ (ignored by git), with openssl:
-#   ca.crt                  the test CA, made trusted for Mono (cert-sync --user)
+#   ca.crt                  the test CA, made the one CA that Mono trusts for this user (cert-sync --user)
 #   server.pfx              localhost's server certificate and key, for the service stand-in
 #   keystore.p12            the merchant's client certificate (clientAuth) with its private key
 #   truststore.p12          certificates that chain to the test CA: the CA and the merchant's (Mono reads
@@ -26,7 +26,8 @@ leaf() { # name subject ca extensions
 }
 
 if [ ! -f truststore.p12 ]; then
-    ca ca "/CN=ESigning Test CA"
+    # Mono's store files a CA under a hash of its subject, so each CA gets a subject of its own.
+    ca ca "/CN=ESigning Test CA $(openssl rand -hex 4)"
     leaf server "/CN=localhost" ca "$(printf 'subjectAltName=DNS:localhost,IP:127.0.0.1\nextendedKeyUsage=serverAuth\nkeyUsage=digitalSignature,keyEncipherment')"
     leaf merchant "/CN=Test Merchant" ca "$(printf 'extendedKeyUsage=clientAuth\nkeyUsage=digitalSignature,keyEncipherment')"
     openssl pkcs12 -export -in server.crt -inkey server.key -certfile ca.crt -out server.pfx "${pbe[@]}"

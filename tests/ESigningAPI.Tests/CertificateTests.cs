@@ -14,7 +14,7 @@ namespace ESigningAPI.Tests
         {
             Truststore truststore = new Truststore(File.ReadAllBytes(Fixtures.Cert("truststore.p12")), Fixtures.Password);
             Assert.True(truststore.BuildCertificateTrustChain());
-            Assert.Equal("CN=ESigning Test CA", truststore.TrustedCertificates[0].Subject);
+            Assert.StartsWith("CN=ESigning Test CA ", truststore.TrustedCertificates[0].Subject);
 
             ESignException ex = Assert.Throws<ESignException>(() => new Truststore(File.ReadAllBytes(Fixtures.Cert("server.pfx")), Fixtures.Password));
             Assert.Contains("for Client Authentication", ex.Message);
