@@ -7,6 +7,7 @@
 #   truststore.p12          certificates that chain to the test CA: the CA and the merchant's (Mono reads
 #                           only the first certificate of a PKCS#12 file: here the CA)
 #   untrusted-truststore.p12  a client certificate of a CA that nobody trusts (for the tests)
+#   untrusted-keystore.p12    that certificate with its private key (for the tests)
 # Every PKCS#12 file has the password "changeit". Existing files are kept.
 set -euo pipefail
 out="$(cd "$(dirname "$0")" && pwd)/certs"
@@ -38,6 +39,7 @@ if [ ! -f truststore.p12 ]; then
     ca untrusted-ca "/CN=ESigning Untrusted CA"
     leaf untrusted "/CN=Untrusted Merchant" untrusted-ca "extendedKeyUsage=clientAuth"
     openssl pkcs12 -export -nokeys -in untrusted.crt -out untrusted-truststore.p12 "${pbe[@]}"
+    openssl pkcs12 -export -in untrusted.crt -inkey untrusted.key -out untrusted-keystore.p12 "${pbe[@]}"
 fi
 
 cert-sync --quiet --user ca.crt

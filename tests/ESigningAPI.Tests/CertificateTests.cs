@@ -31,5 +31,14 @@ namespace ESigningAPI.Tests
             Assert.True(XMLSigner.VerifyDigitalSignXML(signed));
             Assert.False(XMLSigner.VerifyDigitalSignXML(signed.Replace(">order-1<", ">order-2<")));
         }
+
+        [Fact]
+        public void ASignatureByACertificateThatNobodyTrustsDoesNotVerify()
+        {
+            Keystore untrusted = new Keystore(File.ReadAllBytes(Fixtures.Cert("untrusted-keystore.p12")), Fixtures.Password);
+            string xml = ObjectConversion.RemoveNamespace(ObjectConversion.GetXMLFromObject(Fixtures.Message(new CancelOrder { OrderID = "order-1" })));
+
+            Assert.False(XMLSigner.VerifyDigitalSignXML(new XMLSigner(untrusted).signXML(ObjectConversion.CreateXMLDocumentFromString(xml))));
+        }
     }
 }

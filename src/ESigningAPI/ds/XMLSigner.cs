@@ -79,7 +79,11 @@ namespace ESigningAPI.ds
 
             signedXml.LoadXml((XmlElement)nodeList[0]);
 
-            bool checkSignature = signedXml.CheckSignature();
+            X509Certificate2 signer = signedXml.KeyInfo.OfType<KeyInfoX509Data>().Where(data => data.Certificates != null).Select(data => (X509Certificate2)data.Certificates[0]).FirstOrDefault();
+            // The signer must chain to a trusted root; like the other chains here, without OCSP or CRL lookups.
+            X509Chain chain = new X509Chain();
+            chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+            bool checkSignature = signer != null && chain.Build(signer) && signedXml.CheckSignature(signer, true);
 
             return checkSignature;
         }
