@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
+using ESigningAPI.comm;
 using ESigningAPI.exception;
 using ESigningAPI.impl;
 using Xunit;
@@ -138,22 +139,28 @@ namespace ESigningAPI.Tests
             Assert.Contains("communicat", ex.Message);
         }
     
+        // Keeps the first line of the first request that the listener gets, and answers that request.
+        private static Task<string> FirstLine(TcpListener listener, string answer)
+        {
+            listener.Start();
+            return Task.Run(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                using (StreamReader reader = new StreamReader(client.GetStream()))
+                {
+                    string line = reader.ReadLine();
+                    byte[] bytes = System.Text.Encoding.ASCII.GetBytes(answer + "\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                    client.GetStream().Write(bytes, 0, bytes.Length);
+                    return line;
+                }
+            });
+        }
+
         [Fact]
         public void AProxyWithoutCredentialsIsUsed()
         {
             TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
-            proxy.Start();
-            Task<string> firstLine = Task.Run(() =>
-            {
-                using (TcpClient client = proxy.AcceptTcpClient())
-                using (StreamReader reader = new StreamReader(client.GetStream()))
-                {
-                    string line = reader.ReadLine();
-                    byte[] refused = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 502 Bad Gateway\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
-                    client.GetStream().Write(refused, 0, refused.Length);
-                    return line;
-                }
-            });
+            Task<string> firstLine = FirstLine(proxy, "HTTP/1.1 502 Bad Gateway");
             // Loopback addresses never go through a proxy, so the service is named by a host that no resolver knows.
             ESigningFactory factory = new ESigningFactory();
             MerchantContext ctx = Fixtures.Context("proxied");
@@ -166,6 +173,36 @@ namespace ESigningAPI.Tests
             Assert.True(firstLine.Wait(5000));
             proxy.Stop();
             Assert.StartsWith("CONNECT esigning.invalid:443 ", firstLine.Result);
+        }
+
+        [Fact]
+        public void ProxyCredentialsDoNotBecomeTheServersCredentials()
+        {
+            CommunicatorConfig config = new CommunicatorConfig();
+            config.setUrl("http://esigning.invalid/tsos/XmlGw");
+            config.setProxyHost("localhost");
+            config.setProxyPort(FreePort().ToString());
+            config.setProxyUser("proxy-user");
+            config.setProxyPwd("proxy-secret");
+
+            new HTTPClient().post(config, new byte[] { 1 });
+
+            Assert.False(config.useHttpBasicAuthentication());
+        }
+
+        [Fact]
+        public void APlainHttpUrlKeepsItsPathAndQuery()
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            Task<string> firstLine = FirstLine(server, "HTTP/1.1 200 OK");
+            CommunicatorConfig config = new CommunicatorConfig();
+            config.setUrl("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/tsos/XmlGw?lang=no");
+
+            new HTTPClient().post(config, new byte[] { 1 });
+
+            Assert.True(firstLine.Wait(5000));
+            server.Stop();
+            Assert.Equal("POST /tsos/XmlGw?lang=no HTTP/1.1", firstLine.Result);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.IO;
+using ESigningAPI.comm;
 using ESigningAPI.exception;
 using ESigningAPI.impl;
 using Xunit;
@@ -38,6 +39,18 @@ namespace ESigningAPI.Tests
 
             ESignException ex = Assert.Throws<ESignException>(() => new ESigningFactory().registerMerchantContext(ctx));
             Assert.Contains(cause, ex.Message);
+        }
+
+        [Fact]
+        public void AProxyPortIsKeptWhicheverIsSetFirstButNotWhenEmpty()
+        {
+            CommunicatorConfig config = new CommunicatorConfig();
+            config.setProxyPort("3128");
+            config.setProxyHost("proxy.example");
+            Assert.True(config.requiresProxyTunneling());
+
+            config.setProxyPort("");
+            Assert.False(config.requiresProxyTunneling());
         }
 
         [Fact]

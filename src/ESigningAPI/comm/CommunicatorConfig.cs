@@ -119,7 +119,7 @@ namespace ESigningAPI.comm
 
         public void setProxyPort(string proxyPort)
         {
-            if (proxyHost != null && proxyHost.Trim().Length > 0)
+            if (proxyPort != null && proxyPort.Trim().Length > 0)
             {
                 this.proxyPort = proxyPort;
             }

@@ -102,9 +102,6 @@ namespace ESigningAPI.comm
 
                     webrequesthandler.Proxy = webproxy;
 
-                    config.setHttpBasicAuthUser(config.getProxyCredentials().UserName);
-                    config.setHttpBasicAuthPwd(config.getProxyCredentials().Password);
-
                     webrequesthandler.PreAuthenticate = true;
                     webrequesthandler.UseProxy = true;
                 }
@@ -180,7 +177,7 @@ namespace ESigningAPI.comm
                     Port = port
                 };
 
-                client.BaseAddress = new Uri(ub.Uri + httpreq.RequestUri.AbsolutePath);
+                client.BaseAddress = new Uri(ub.Uri, httpreq.RequestUri.PathAndQuery);
                 
             }
         }
