@@ -85,6 +85,7 @@ namespace ESigningAPI.Utility {
 
             // Set the initial value for the indicator
             isValidXml = true;
+            validationError = "";
             try
             {
 
@@ -100,9 +101,6 @@ namespace ESigningAPI.Utility {
                 m_xsettings.ValidationType = ValidationType.Schema;
                 m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessInlineSchema;
                 m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessIdentityConstraints;
-                // Schema locations named inside the document can be loaded in addition to the
-                // schema given here.
-                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessSchemaLocation;
                 m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
 
                 m_xsettings.Schemas.Add(schema);
