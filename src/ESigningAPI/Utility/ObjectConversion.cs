@@ -102,23 +102,23 @@ namespace ESigningAPI.Utility
         public static XmlDocument CreateXMLDocumentFromString(string xml)
         {
             //Created The Document Out of the String
-            XmlDocument ODEXMLDocument = new XmlDocument();
+            XmlDocument xmlDocument = new XmlDocument();
             // With no resolver, LoadXml never fetches external resources named in the text.
-            ODEXMLDocument.XmlResolver = null;
-            ODEXMLDocument.LoadXml(xml);
+            xmlDocument.XmlResolver = null;
+            xmlDocument.LoadXml(xml);
 
             //Remove the Current Document Declaration which contains the Encoding
-            XmlDeclaration xmldecl = ODEXMLDocument.CreateXmlDeclaration("1.0", null, null);
+            XmlDeclaration xmldecl = xmlDocument.CreateXmlDeclaration("1.0", null, null);
             // The new declaration is never inserted into the document; only an existing
             // declaration is removed below.
             xmldecl.Encoding = "UTF-8";
             xmldecl.Standalone = "yes";
 
-            if (ODEXMLDocument.FirstChild is XmlDeclaration)
+            if (xmlDocument.FirstChild is XmlDeclaration)
             {
-                ODEXMLDocument.RemoveChild(ODEXMLDocument.FirstChild);
+                xmlDocument.RemoveChild(xmlDocument.FirstChild);
             }
-            return ODEXMLDocument;
+            return xmlDocument;
         }
 
         /// <summary>

@@ -97,18 +97,18 @@ namespace ESigningAPI.Utility {
 
                 XmlTextReader xmlReader = new XmlTextReader(xml);
                 xmlReader.XmlResolver = null;
-                XmlReaderSettings m_xsettings = new XmlReaderSettings();
-                m_xsettings.ValidationType = ValidationType.Schema;
-                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessInlineSchema;
-                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ProcessIdentityConstraints;
-                m_xsettings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
+                XmlReaderSettings settings = new XmlReaderSettings();
+                settings.ValidationType = ValidationType.Schema;
+                settings.ValidationFlags |= XmlSchemaValidationFlags.ProcessInlineSchema;
+                settings.ValidationFlags |= XmlSchemaValidationFlags.ProcessIdentityConstraints;
+                settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
 
-                m_xsettings.Schemas.Add(schema);
-                m_xsettings.ValidationEventHandler += new ValidationEventHandler(ValidationCallBack);
+                settings.Schemas.Add(schema);
+                settings.ValidationEventHandler += new ValidationEventHandler(ValidationCallBack);
 
-                System.Xml.XmlReader m_xReader = System.Xml.XmlReader.Create(xmlReader, m_xsettings);
-                while (m_xReader.Read()) ;
-                m_xReader.Close();
+                System.Xml.XmlReader validatingReader = System.Xml.XmlReader.Create(xmlReader, settings);
+                while (validatingReader.Read()) ;
+                validatingReader.Close();
 
                 return isValidXml;
             }

@@ -12,26 +12,26 @@ namespace ESigningAPI.ds
 {
     public class XMLSigner
     {
-        private Keystore sks;
+        private Keystore keystore;
 
-        public XMLSigner(Keystore sks)
+        public XMLSigner(Keystore keystore)
         {
-            if (sks == null)
+            if (keystore == null)
             {
                 throw new ESignException("Unable to instantiate XMLSigner. Input Keystore is null.");
             }
 
-            if (sks.PrivateKey == null)
+            if (keystore.PrivateKey == null)
             {
                 throw new ESignException("Unable to instantiate XMLSigner. Could not get the private key from input Keystore.");
             }
             
-            this.sks = sks;
+            this.keystore = keystore;
         }
 
         public X509Certificate2 getSignerCertificate()
         {
-            return sks.LeafCertificate;
+            return keystore.LeafCertificate;
         }
 
         public string signXML(XmlDocument Document)

@@ -105,14 +105,14 @@ namespace ESigningAPI.impl
             {
                 System.IO.Stream xsdFile = new MemoryStream(context.getXsdFileStream());
 
-                XMLValidator tt = new XMLValidator();
+                XMLValidator validator = new XMLValidator();
                 _rtnError = string.Empty;
 
-                tt.ValidXmlDoc(xml, xsdFile);
+                validator.ValidXmlDoc(xml, xsdFile);
 
-                if (!tt.IsValidXml)
+                if (!validator.IsValidXml)
                 {
-                    _rtnError += tt.ValidationError;
+                    _rtnError += validator.ValidationError;
                 }
             }
             return _rtnError;

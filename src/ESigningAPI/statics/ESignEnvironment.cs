@@ -16,9 +16,9 @@ namespace ESigningAPI.statics
         /// The id is kept for lookup and display only; the URL is where the communicator sends
         /// requests.
         /// </summary>
-        private ESignEnvironment(string eyeD, string uRl) {
-            id = eyeD;
-            url = uRl;
+        private ESignEnvironment(string id, string url) {
+            this.id = id;
+            this.url = url;
         }
 
         public string getId() {
