@@ -94,7 +94,7 @@ namespace ESigningAPI.P12
                 {
                     while (_x509ExtensionEnumerator.MoveNext())
                     {
-                        X509Extension extension = (X509Extension)_x509ExtensionEnumerator.Current;
+                        X509Extension extension = _x509ExtensionEnumerator.Current;
 
                         if (extension.Oid.Value == KeyUsage.EnhancedKeyUsage.getType())
                         {

@@ -27,8 +27,7 @@ namespace ESigningAPI.Utility
                .Attribute(XNamespace.Get("http://www.w3.org/2000/xmlns/") + "xsd")
                .Remove();
 
-            string xml = xElement.ToString();
-            return xml;
+            return xElement.ToString();
 
         }
 
@@ -108,12 +107,6 @@ namespace ESigningAPI.Utility
             xmlDocument.LoadXml(xml);
 
             //Remove the Current Document Declaration which contains the Encoding
-            XmlDeclaration xmldecl = xmlDocument.CreateXmlDeclaration("1.0", null, null);
-            // The new declaration is never inserted into the document; only an existing
-            // declaration is removed below.
-            xmldecl.Encoding = "UTF-8";
-            xmldecl.Standalone = "yes";
-
             if (xmlDocument.FirstChild is XmlDeclaration)
             {
                 xmlDocument.RemoveChild(xmlDocument.FirstChild);
@@ -153,7 +146,7 @@ namespace ESigningAPI.Utility
                 foreach (var el in doc.Root.Descendants())
                 {
                     if (el.NodeType == XmlNodeType.Element)
-                        if (el.Name.LocalName.ToString() == TagPartName)
+                        if (el.Name.LocalName == TagPartName)
                         {
                             xmlBuild.Append(el.ToString());
                             break;

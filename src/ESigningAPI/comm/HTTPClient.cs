@@ -31,8 +31,7 @@ namespace ESigningAPI.comm
             {
                 WebRequestHandler httphandler = new WebRequestHandler();
 
-                string redirectUrl = config.getUrl();
-                HttpClient client = new HttpClient(httphandler) { BaseAddress = new Uri(redirectUrl) };
+                HttpClient client = new HttpClient(httphandler) { BaseAddress = new Uri(config.getUrl()) };
                 client.DefaultRequestHeaders.Add("User-Agent", "esignclientapi.net 2021.1");
 
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -64,7 +63,6 @@ namespace ESigningAPI.comm
                 configureProtocol(client, httphandler, config);
                 configureAuthentication(client, config);
 
-                var jsonResult = new ByteArrayContent(data);
                 HttpResponseMessage responsemessage = client.PostAsync(client.BaseAddress, new ByteArrayContent(data)).Result;
 
                 return getResponse(responsemessage, client);
@@ -144,20 +142,6 @@ namespace ESigningAPI.comm
 
                 HttpWebRequest httpreq = (HttpWebRequest)WebRequest.Create(config.getUrl());
 
-                int port = client.BaseAddress.Port;
-
-                if (port == -1)
-                {
-                    port = 443;
-                }
-
-                UriBuilder ub = new UriBuilder
-                {
-                    Scheme = "https",
-                    Host = client.BaseAddress.Host,
-                    Port = port
-                };
-
                 client.BaseAddress = new Uri(httpreq.RequestUri.AbsoluteUri);
 
             }
@@ -224,7 +208,7 @@ namespace ESigningAPI.comm
                 List<NameObjectPair> messageheaders = new List<NameObjectPair>();
                 foreach (KeyValuePair<string, string> kvp in this.Headers)
                 {
-                    NameObjectPair obj = new NameObjectPair(kvp.Key.ToString().ToLower(), kvp.Value.ToString());
+                    NameObjectPair obj = new NameObjectPair(kvp.Key.ToLower(), kvp.Value);
                     messageheaders.Add(obj);
                 }
 

@@ -86,14 +86,12 @@ namespace ESigningAPI.impl
                     throw new ESignException("Failed to verify response xml. " + err);
                 }
 
-                XmlDocument responsePadesDoc = ObjectConversion.CreateXMLDocumentFromString(responseDoc);
+                ObjectConversion.CreateXMLDocumentFromString(responseDoc);
             }
             catch(Exception ex)
             {
                 throw new ESignException("Failed to verify response xml. " + ex.Message);
             }
-            TrustSignMessage tsmResponse = new TrustSignMessage();
-
             return ObjectConversion.DeserializeFromXml<TrustSignMessage>(responseDoc);
         }
 
