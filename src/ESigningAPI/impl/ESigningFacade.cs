@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using ESigningAPI.ds;
-using System.Xml;
 using ESigningAPI.exception;
 using ESigningAPI.comm;
 using ESigningAPI.statics;
